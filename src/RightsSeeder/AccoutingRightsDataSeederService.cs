@@ -1,0 +1,19 @@
+using GALREVAN.ApplicationMng.Business;
+using GALREVAN.Identity.Business;
+using System;
+
+namespace GALREVAN.SeedData.Business.RightsSeeder
+{
+    /// <summary>
+    /// Seeds the AccoutingRights enum, referenced by its full namespace, through the base class
+    /// seeding logic.
+    /// </summary>
+    public class AccoutingRightsDataSeederService : BaseRightDataSeederService
+    {
+        public AccoutingRightsDataSeederService(IApplicationRepository applicationRepository, IRightRepository rightRepository) : base(applicationRepository, rightRepository)
+        {
+        }
+
+        public override Type Rights => typeof(Identity.Constants.RightEnums.AccoutingRights);
+    }
+}

@@ -1,0 +1,19 @@
+using GALREVAN.ApplicationMng.Business;
+using GALREVAN.Identity.Business;
+using System;
+
+namespace GALREVAN.SeedData.Business.RightsSeeder
+{
+    /// <summary>
+    /// Seeds the IoTRights enum through the base class; only members with a Display attribute
+    /// become rights.
+    /// </summary>
+    public class IoTRightsDataSeederService : BaseRightDataSeederService
+    {
+        public IoTRightsDataSeederService(IApplicationRepository applicationRepository, IRightRepository rightRepository) : base(applicationRepository, rightRepository)
+        {
+        }
+
+        public override Type Rights => typeof(IoTRights);
+    }
+}

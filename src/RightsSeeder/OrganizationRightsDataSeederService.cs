@@ -1,0 +1,18 @@
+using GALREVAN.ApplicationMng.Business;
+using GALREVAN.Identity.Business;
+using GALREVAN.Identity.Constants.RightEnums;
+
+namespace GALREVAN.SeedData.Business.RightsSeeder;
+
+/// <summary>
+/// Seeds the OrganizationRights enum through the base class; only members with a Display attribute
+/// become rights.
+/// </summary>
+public class OrganizationRightsDataSeederService : BaseRightDataSeederService
+{
+    public OrganizationRightsDataSeederService(IApplicationRepository applicationRepository, IRightRepository rightRepository) : base(applicationRepository, rightRepository)
+    {
+    }
+
+    public override Type Rights => typeof(OrganizationRights);
+}
