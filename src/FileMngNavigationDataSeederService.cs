@@ -1,6 +1,6 @@
 using GALREVAN.ApplicationMng.Business;
 using GALREVAN.Identity.Business;
-using GALREVAN.Identity.Business.Constants;
+using NavigationsContants = GALREVAN.Identity.Business.Constants.NavigationsContants;
 using GALREVAN.Identity.DB;
 
 namespace GALREVAN.SeedData.Business

@@ -1,6 +1,6 @@
 using GALREVAN.ApplicationMng.Business;
 using GALREVAN.Identity.Business;
-using GALREVAN.Identity.Business.Constants.NavigationsContants.NavigationList;
+using GALREVAN.Identity.Business.Constants.NavigationsContants;
 using GALREVAN.Identity.DB;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using System;
-using GALREVAN.Identity.Constants.RightEnums;
+using static GALREVAN.Identity.Constants.RightEnums;
 
 namespace GALREVAN.SeedData.Business.RightsSeeder
 {

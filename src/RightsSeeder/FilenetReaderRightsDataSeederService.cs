@@ -1,6 +1,6 @@
 using GALREVAN.ApplicationMng.Business;
 using GALREVAN.Identity.Business;
-using GALREVAN.Identity.Constants.RightEnums;
+using static GALREVAN.Identity.Constants.RightEnums;
 using System;
 
 namespace GALREVAN.SeedData.Business.RightsSeeder

@@ -1,6 +1,6 @@
 using GALREVAN.ApplicationMng.Business;
 using GALREVAN.Identity.Business;
-using GALREVAN.Identity.Constants.RightEnums.Base;
+using static GALREVAN.Identity.Constants.RightEnums.Base;
 using GALREVAN.SeedData.Business.RightsSeeder;
 
 namespace GALREVAN.SeedData.Business.Implementation.RightsSeeder;

@@ -1,5 +1,7 @@
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection.Extensions;
+using GALREVAN.ApplicationMng.Business;
 using GALREVAN.Identity.DB;
 using GALREVAN.Framework.DB.Repositories;
 using GALREVAN.Framework.DB.SeedWork;
@@ -28,6 +30,15 @@ namespace GALREVAN.Identity.Business
             services.AddSingleton<ILegacyDatabaseFactory, DatabaseFactory>();
             services.AddSingleton<ILegacyUnitOfWork, LegacyUnitOfWork>();
             services.AddSingleton<IDatabaseFactory, DatabaseFactory>();
+            // Both factories read the connection string from this configuration, unless the
+            // caller registered one already. The seeders' repositories share one context a scope.
+            services.TryAddSingleton(configuration);
+            services.AddScoped(provider => (IdmDbContext)provider.GetRequiredService<IDatabaseFactory>().CreateContext());
+            services.AddScoped<IApplicationRepository, ApplicationRepository>();
+            services.AddScoped<IRightRepository, RightRepository>();
+            services.AddScoped<IRoleRepository, RoleRepository>();
+            services.AddScoped<IRightMapRoleRepository, RightMapRoleRepository>();
+            services.AddScoped<INavigationRepository, NavigationRepository>();
             // A singleton that takes the scoped seeders below in its constructor would keep them
             // for the app's lifetime. Resolve them from a created scope instead.
             services.AddSingleton<ISeedDataHandler, SeedDataHandler>();

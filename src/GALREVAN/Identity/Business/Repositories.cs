@@ -1,0 +1,122 @@
+using GALREVAN.Identity.DB;
+using GALREVAN.Identity.DB.Entities;
+using GALREVAN.Framework.Entities;
+using Microsoft.EntityFrameworkCore;
+
+namespace GALREVAN.Identity.Business;
+
+public interface IRightRepository
+{
+    /// <summary>
+    /// Adds or updates each right by application and Code; returns the saved rights, or null when
+    /// nothing was saved.
+    /// </summary>
+    Task<IEnumerable<IdmRight>> SaveAsync(Guid applicationId, IEnumerable<IdmRight> rights, Guid userId);
+
+    Task<List<IdmRight>> GetListAsync(Guid applicationId);
+}
+
+public interface IRoleRepository
+{
+    /// <summary>
+    /// Adds or updates each role by application and Code; returns the saved roles, or null when
+    /// nothing was saved.
+    /// </summary>
+    Task<IEnumerable<IdmRole>> SaveAsync(Guid applicationId, IEnumerable<IdmRole> roles, Guid userId);
+}
+
+public interface IRightMapRoleRepository
+{
+    /// <summary>
+    /// Adds the grants that the application does not hold yet; returns those added.
+    /// </summary>
+    Task<List<IdmRightMapRole>> SaveAsync(Guid applicationId, IEnumerable<IdmRightMapRole> grants, Guid userId);
+}
+
+public interface INavigationRepository
+{
+    /// <summary>
+    /// Adds or updates each entry by application and Code; returns the saved entries, or null when
+    /// nothing was saved.
+    /// </summary>
+    Task<IEnumerable<BsdNavigation>> SaveAsync(Guid applicationId, IEnumerable<BsdNavigation> navigations, Guid userId);
+}
+
+public class RightRepository : IRightRepository
+{
+    private readonly IdmDbContext _context;
+
+    public RightRepository(IdmDbContext context)
+    {
+        _context = context;
+    }
+
+    public async Task<IEnumerable<IdmRight>> SaveAsync(Guid applicationId, IEnumerable<IdmRight> rights, Guid userId)
+    {
+        return await ApplicationEntityStore.SaveAsync(_context, applicationId, rights, userId);
+    }
+
+    public Task<List<IdmRight>> GetListAsync(Guid applicationId)
+    {
+        return _context.IdmRights.Where(x => x.ApplicationId == applicationId).ToListAsync();
+    }
+}
+
+public class RoleRepository : IRoleRepository
+{
+    private readonly IdmDbContext _context;
+
+    public RoleRepository(IdmDbContext context)
+    {
+        _context = context;
+    }
+
+    public async Task<IEnumerable<IdmRole>> SaveAsync(Guid applicationId, IEnumerable<IdmRole> roles, Guid userId)
+    {
+        return await ApplicationEntityStore.SaveAsync(_context, applicationId, roles, userId);
+    }
+}
+
+public class NavigationRepository : INavigationRepository
+{
+    private readonly IdmDbContext _context;
+
+    public NavigationRepository(IdmDbContext context)
+    {
+        _context = context;
+    }
+
+    public async Task<IEnumerable<BsdNavigation>> SaveAsync(Guid applicationId, IEnumerable<BsdNavigation> navigations, Guid userId)
+    {
+        return await ApplicationEntityStore.SaveAsync(_context, applicationId, navigations, userId);
+    }
+}
+
+public class RightMapRoleRepository : IRightMapRoleRepository
+{
+    private readonly IdmDbContext _context;
+
+    public RightMapRoleRepository(IdmDbContext context)
+    {
+        _context = context;
+    }
+
+    public async Task<List<IdmRightMapRole>> SaveAsync(Guid applicationId, IEnumerable<IdmRightMapRole> grants, Guid userId)
+    {
+        var held = (await _context.IdmRightMapRoles.Where(x => x.ApplicationId == applicationId)
+                .Select(x => new { x.RoleId, x.RightId }).ToListAsync())
+            .Select(x => (x.RoleId, x.RightId)).ToHashSet();
+        var added = new List<IdmRightMapRole>();
+        foreach (var grant in grants)
+        {
+            if (held.Add((grant.RoleId, grant.RightId)))
+            {
+                _context.IdmRightMapRoles.Add(grant.InitCreate(applicationId, userId));
+                added.Add(grant);
+            }
+        }
+
+        await _context.SaveChangesAsync();
+        return added;
+    }
+}
