@@ -11,5 +11,5 @@ public class SystemApplication
     /// </summary>
     public Guid Code { get; set; }
 
-    public string Description { get; set; }
+    public string? Description { get; set; }
 }

@@ -16,13 +16,13 @@ public class BsdNavigation : IApplicationEntity
 
     public string Code { get; set; }
 
-    public string ParentCode { get; set; }
+    public string? ParentCode { get; set; }
 
-    public string IconClass { get; set; }
+    public string? IconClass { get; set; }
 
-    public string LanguageCode { get; set; }
+    public string? LanguageCode { get; set; }
 
-    public string UrlRewrite { get; set; }
+    public string? UrlRewrite { get; set; }
 
     public bool HasChild { get; set; }
 
@@ -30,9 +30,9 @@ public class BsdNavigation : IApplicationEntity
 
     public int Order { get; set; }
 
-    public string RightCode { get; set; }
+    public string? RightCode { get; set; }
 
-    public List<string> RightCodeObj { get; set; }
+    public List<string>? RightCodeObj { get; set; }
 
     public bool IsActive { get; set; }
 

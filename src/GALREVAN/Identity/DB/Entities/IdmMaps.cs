@@ -51,7 +51,7 @@ public class IdmRightMapUser
 
     public bool Inherited { get; set; }
 
-    public string InheritedFromRoles { get; set; }
+    public string? InheritedFromRoles { get; set; }
 
     public Guid CreatedByUserId { get; set; }
 }

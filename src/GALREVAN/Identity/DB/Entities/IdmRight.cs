@@ -16,11 +16,11 @@ public class IdmRight : IApplicationEntity
     /// </summary>
     public string Code { get; set; }
 
-    public string GroupCode { get; set; }
+    public string? GroupCode { get; set; }
 
     public string Name { get; set; }
 
-    public string Description { get; set; }
+    public string? Description { get; set; }
 
     public bool IsSystem { get; set; }
 

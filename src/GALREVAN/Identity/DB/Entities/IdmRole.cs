@@ -16,7 +16,7 @@ public class IdmRole : IApplicationEntity
 
     public string Name { get; set; }
 
-    public string Description { get; set; }
+    public string? Description { get; set; }
 
     public bool IsSystem { get; set; }
 

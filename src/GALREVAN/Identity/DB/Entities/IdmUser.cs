@@ -10,11 +10,11 @@ public class IdmUser
 
     public string UserName { get; set; }
 
-    public string Email { get; set; }
+    public string? Email { get; set; }
 
-    public string PhoneNumber { get; set; }
+    public string? PhoneNumber { get; set; }
 
-    public string AvatarUrl { get; set; }
+    public string? AvatarUrl { get; set; }
 
     /// <summary>
     /// UserConstants.IsUser or UserConstants.IsSuperAdmin.
