@@ -60,7 +60,8 @@ public class PMRolesDataSeederService : BaseRoleDataSeeder, IRoleDataSeederServi
                 0x2e891.ToString("X"),
             });
             // Dictionary.Add throws ArgumentException when the key is already present, so each
-            // role name may be added only once per build.
+            // role name may be added only once per build; the second NGUOI_DUNG list below goes
+            // through TryAdd, which keeps the first.
             roleRights.Add(PMRoles.NGUOI_DUNG.ToString(), new List<string>()
             {
                 0x2e801.ToString("X"),
@@ -72,7 +73,7 @@ public class PMRolesDataSeederService : BaseRoleDataSeeder, IRoleDataSeederServi
                 0x2e813.ToString("X"),
                 0x2e814.ToString("X"),
             });
-            roleRights.Add(PMRoles.NGUOI_DUNG.ToString(), new List<string>()
+            roleRights.TryAdd(PMRoles.NGUOI_DUNG.ToString(), new List<string>()
             {
                 0x2e801.ToString("X"),
                 0x2e804.ToString("X"),

@@ -15,6 +15,6 @@ namespace GALREVAN.SeedData.Business.RightsSeeder
         {
         }
 
-        public override Type Rights => typeof(Identity.Constants.RightEnums.UserManagementRights);
+        public override Type Rights => typeof(Identity.Constants.RightEnums.FaqRights);
     }
 }

@@ -4,7 +4,7 @@ using GALREVAN.Identity.Constants;
 
 namespace GALREVAN.SeedData.Business.RightsSeeder;
 /// <summary>
-/// Despite the class name, this seeder writes whatever the Rights property returns.
+/// Seeds the user-management rights; this seeder writes whatever the Rights property returns.
 /// </summary>
 public class UserManagementRightsDataSeederService : BaseRightDataSeederService, IRightDataSeederService
 {
@@ -13,7 +13,7 @@ public class UserManagementRightsDataSeederService : BaseRightDataSeederService,
     }
 
     /// <summary>
-    /// This returns RightEnums.FaqRights, so that is the set this seeder writes.
+    /// This returns RightEnums.UserManagementRights, so that is the set this seeder writes.
     /// </summary>
-    public override Type Rights => typeof(RightEnums.FaqRights);
+    public override Type Rights => typeof(RightEnums.UserManagementRights);
 }
