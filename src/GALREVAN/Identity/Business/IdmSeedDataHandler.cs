@@ -164,16 +164,16 @@ namespace GALREVAN.Identity.Business
                 },
                 new SystemApplication()
                 {
-                    // This ID is original application
-                    Id = AppConstants.RootAppId,
+                    // This ID is derived from the application's name
+                    Id = Utils.GenerateGuid("S-IoT"),
                     Name = "S-IoT",
                     Code = Utils.GenerateGuid("S-IoT"),
                     Description = "S-IoT"
                 },
                 new SystemApplication()
                 {
-                    // This ID is original application
-                    Id = AppConstants.RootAppId,
+                    // This ID is derived from the application's name
+                    Id = Utils.GenerateGuid("S-filenet"),
                     Name = "S-filenet",
                     Code = Utils.GenerateGuid("S-filenet"),
                     Description = "S-filenet"
