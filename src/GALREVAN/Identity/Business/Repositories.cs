@@ -42,53 +42,29 @@ public interface INavigationRepository
     Task<IEnumerable<BsdNavigation>> SaveAsync(Guid applicationId, IEnumerable<BsdNavigation> navigations, Guid userId);
 }
 
-public class RightRepository : IRightRepository
+public class RightRepository : ApplicationEntityRepository<IdmRight>, IRightRepository
 {
-    private readonly IdmDbContext _context;
-
-    public RightRepository(IdmDbContext context)
+    public RightRepository(IdmDbContext context) : base(context)
     {
-        _context = context;
-    }
-
-    public async Task<IEnumerable<IdmRight>> SaveAsync(Guid applicationId, IEnumerable<IdmRight> rights, Guid userId)
-    {
-        return await ApplicationEntityStore.SaveAsync(_context, applicationId, rights, userId);
     }
 
     public Task<List<IdmRight>> GetListAsync(Guid applicationId)
     {
-        return _context.IdmRights.Where(x => x.ApplicationId == applicationId).ToListAsync();
+        return Context.IdmRights.Where(x => x.ApplicationId == applicationId).ToListAsync();
     }
 }
 
-public class RoleRepository : IRoleRepository
+public class RoleRepository : ApplicationEntityRepository<IdmRole>, IRoleRepository
 {
-    private readonly IdmDbContext _context;
-
-    public RoleRepository(IdmDbContext context)
+    public RoleRepository(IdmDbContext context) : base(context)
     {
-        _context = context;
-    }
-
-    public async Task<IEnumerable<IdmRole>> SaveAsync(Guid applicationId, IEnumerable<IdmRole> roles, Guid userId)
-    {
-        return await ApplicationEntityStore.SaveAsync(_context, applicationId, roles, userId);
     }
 }
 
-public class NavigationRepository : INavigationRepository
+public class NavigationRepository : ApplicationEntityRepository<BsdNavigation>, INavigationRepository
 {
-    private readonly IdmDbContext _context;
-
-    public NavigationRepository(IdmDbContext context)
+    public NavigationRepository(IdmDbContext context) : base(context)
     {
-        _context = context;
-    }
-
-    public async Task<IEnumerable<BsdNavigation>> SaveAsync(Guid applicationId, IEnumerable<BsdNavigation> navigations, Guid userId)
-    {
-        return await ApplicationEntityStore.SaveAsync(_context, applicationId, navigations, userId);
     }
 }
 

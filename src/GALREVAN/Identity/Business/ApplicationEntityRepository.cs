@@ -9,17 +9,23 @@ namespace GALREVAN.Identity.Business;
 /// The save that the right, role and navigation repositories share: add or update each entry by
 /// application and Code.
 /// </summary>
-internal static class ApplicationEntityStore
+public abstract class ApplicationEntityRepository<T> where T : class, IApplicationEntity
 {
+    protected ApplicationEntityRepository(IdmDbContext context)
+    {
+        Context = context;
+    }
+
+    protected IdmDbContext Context { get; }
+
     /// <summary>
     /// An entry whose Code is already stored for the application (or came earlier in the same
     /// list) updates that row and keeps its id and creation stamp. Returns the saved rows, one per
     /// Code, or null when the list is empty or the database refused the save.
     /// </summary>
-    public static async Task<List<T>> SaveAsync<T>(IdmDbContext context, Guid applicationId, IEnumerable<T> entries, Guid userId)
-        where T : class, IApplicationEntity
+    public async Task<IEnumerable<T>> SaveAsync(Guid applicationId, IEnumerable<T> entries, Guid userId)
     {
-        var saved = await context.Set<T>().Where(x => x.ApplicationId == applicationId).ToDictionaryAsync(x => x.Code);
+        var saved = await Context.Set<T>().Where(x => x.ApplicationId == applicationId).ToDictionaryAsync(x => x.Code);
         var result = new Dictionary<string, T>();
         var now = DateTime.Now;
         foreach (var entry in entries)
@@ -32,13 +38,13 @@ internal static class ApplicationEntityStore
                 entry.Id = current.Id;
                 entry.CreatedByUserId = current.CreatedByUserId;
                 entry.CreatedOnDate = current.CreatedOnDate;
-                context.Entry(current).CurrentValues.SetValues(entry);
+                Context.Entry(current).CurrentValues.SetValues(entry);
             }
             else
             {
                 entry.CreatedByUserId = userId;
                 entry.CreatedOnDate = now;
-                context.Add(entry);
+                Context.Add(entry);
                 saved[entry.Code] = current = entry;
             }
 
@@ -52,7 +58,7 @@ internal static class ApplicationEntityStore
 
         try
         {
-            await context.SaveChangesAsync();
+            await Context.SaveChangesAsync();
             return result.Values.ToList();
         }
         catch (DbUpdateException e)
