@@ -92,6 +92,9 @@ namespace GALREVAN.Identity.Business
             services.AddScoped<IRightDataSeederService, RightsSeeder.BIRightsDataSeederService>();
             services.AddScoped<IRoleDataSeederService, Implementation.BIRolesDataSeederService>();
             services.AddScoped<IRightDataSeederService, RightsSeeder.FileRightsDataSeederService>();
+            services.AddScoped<IRightDataSeederService, RightsSeeder.FaqRightsDataSeederService>();
+            services.AddScoped<IRightDataSeederService, RightsSeeder.IoTRightsDataSeederService>();
+            services.AddScoped<IRoleDataSeederService, SeedData.Business.RoleSeeder.IoTRolesDataSeederService>();
             return services;
         }
     }
