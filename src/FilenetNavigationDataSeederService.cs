@@ -101,7 +101,7 @@ namespace GALREVAN.SeedData.Business
             {
                 ParentCode = "menu.record-manager",
                 Name = "Danh mục Hồ sơ",
-                Code = "menu.filenet-manager.record-collection",
+                Code = "menu.filenet-manager.record",
                 IconClass = "",
                 LanguageCode = "",
                 UrlRewrite = "catalog/filenet-record-collection",
@@ -113,7 +113,7 @@ namespace GALREVAN.SeedData.Business
             {
                 ParentCode = "menu.record-manager",
                 Name = "Báo cáo",
-                Code = "menu.filenet-manager.record-collection",
+                Code = "menu.filenet-manager.record-collection-report",
                 IconClass = "",
                 LanguageCode = "",
                 UrlRewrite = "catalog/filenet-record-collection-report",
@@ -267,7 +267,7 @@ namespace GALREVAN.SeedData.Business
             },
             new()
             {
-                ParentCode = "menu.warehouse-management",
+                ParentCode = "menu.warehouse-management.catalog",
                 Name = "Danh mục kho",
                 Code = "menu.warehouse-management.warehouse",
                 IconClass = "",
@@ -279,7 +279,7 @@ namespace GALREVAN.SeedData.Business
             },
             new()
             {
-                ParentCode = "menu.warehouse-management",
+                ParentCode = "menu.warehouse-management.catalog",
                 Name = "Danh mục giá kệ",
                 Code = "menu.warehouse-management.warehouse-rack",
                 IconClass = "",
@@ -291,7 +291,7 @@ namespace GALREVAN.SeedData.Business
             },
             new()
             {
-                ParentCode = "menu.warehouse-management",
+                ParentCode = "menu.warehouse-management.catalog",
                 Name = "Danh mục loại hộp",
                 Code = "menu.warehouse-management.warehouse-package-type",
                 IconClass = "",

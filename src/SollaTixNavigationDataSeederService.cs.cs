@@ -206,7 +206,7 @@ namespace GALREVAN.SeedData.Business
                     {
                         ParentCode = "menu.crm-manager.survey-records", Name = "Báo cáo", Code = "menu.crm-manager.survey-records.report", IconClass = "",
                         UrlRewrite = "crm/survey-records-report", c_level = 2, Order = 297,
-                        RightCode = ((int) RightList.Opportunities.view).ToString("X")
+                        RightCode = ((int) RightList.SurveyRecords.view).ToString("X")
                     },
                     new BsdNavigation
                     {
