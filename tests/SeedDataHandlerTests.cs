@@ -88,6 +88,7 @@ public class SeedDataHandlerTests
         var bootstrap = users.Single(x => x.Id == UserConstants.AdministratorId);
         Assert.Equal(Utils.PasswordGenerateHmac("<BOOTSTRAP_PASSWORD>", bootstrap.PasswordSalt), bootstrap.Password);
         Assert.NotEqual("<BOOTSTRAP_PASSWORD>", bootstrap.Password);
+        Assert.All(users, x => Assert.NotEqual(Utils.PasswordGenerateHmac(string.Empty, x.PasswordSalt), x.Password));
         Assert.Equal(3, db.IdmUserMapRoles.Count(x => x.UserId == bootstrap.Id));
         Assert.Equal(8 * 24, db.IdmRightMapUsers.Count());
     }

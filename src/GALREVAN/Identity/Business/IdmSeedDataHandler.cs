@@ -452,7 +452,7 @@ namespace GALREVAN.Identity.Business
                 Email = "noreply@corp.example",
                 PhoneNumber = "",
                 Type = UserConstants.IsUser,
-                Password = "",
+                Password = "<ADMIN1_PASSWORD>",
                 UserDetail = new Identity.DB.Entities.UserDetail()
                 {
                     Birthdate = new DateTime(1980, 10, 20)
