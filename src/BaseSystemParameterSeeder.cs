@@ -53,9 +53,9 @@ namespace GALREVAN.SeedData.Business
                     entity.Code = item.Code;
                     entity.Name = item.Name;
                     entity.Description = item.Description;
-                    // Value is never set by the enum reader, so an update writes back the value
-                    // the parameter already had, or null.
-                    entity.Value = item.Value;
+                    // Value is never set by the enum reader, so an update keeps the value the
+                    // parameter already had.
+                    entity.Value = item.Value ?? entity.Value;
                     entity.Order = item.Order;
                     entity.IsSystem = item.IsSystem;
                     entity.LastModifiedByUserId = UserConstants.AdministratorId;
