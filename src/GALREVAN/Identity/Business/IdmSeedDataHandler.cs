@@ -91,6 +91,7 @@ namespace GALREVAN.Identity.Business
             {
 
                 Serilog.Log.Error(e, string.Empty);
+                throw;
             }
         }
 
