@@ -34,6 +34,7 @@ public class NavigationSeederTests
         {
             foreach (var seeder in scope.ServiceProvider.GetServices<INavigationDataSeederService>().Cast<BaseNavigationDataSeederService>())
             {
+                // ToDictionary throws where a seeder lists one code twice: the save would merge them.
                 var entries = seeder.Navigations.ToDictionary(x => x.Code);
                 Assert.All(entries.Values.Where(x => x.Name == "Báo cáo" && x.ParentCode != null),
                     report => Assert.Equal(entries[report.ParentCode].RightCode, report.RightCode));
