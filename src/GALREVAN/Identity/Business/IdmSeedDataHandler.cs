@@ -110,14 +110,14 @@ namespace GALREVAN.Identity.Business
                 var values = Enum.GetValues(enumType);
                 var names = Enum.GetNames(enumType);
                 var index = 0;
-                foreach (var rightValue in names)
+                foreach (var rightName in names)
                 {
-                    var memInfo = enumType.GetMember(rightValue);
+                    var memInfo = enumType.GetMember(rightName);
                     // Hex of the enum value is both the right's Code and the tail of its Id, so
                     // the Id stays the same across runs and re-seeding finds the existing row. For
                     // example, value 26 gives Code "1A" and Id
                     // 00000000-0000-0000-0000-00000000001A.
-                    var rightRightCode = ((int)values.GetValue(index)).ToString("X").ToUpper();
+                    var rightCode = ((int)values.GetValue(index)).ToString("X").ToUpper();
                     var attribute = memInfo[0].GetCustomAttribute<DisplayAttribute>();
                     // The index advances before the attribute check, so skipping a member without
                     // a Display attribute does not shift later names against their values.
@@ -129,9 +129,9 @@ namespace GALREVAN.Identity.Business
                         // receive a right.
                         IdmRight right = new IdmRight()
                         {
-                            Id = new Guid("00000000-0000-0000-0000-" + rightRightCode.PadLeft(12, '0')),
-                            Code = rightRightCode,
-                            Name = attribute.GroupName + "." + rightValue,
+                            Id = new Guid("00000000-0000-0000-0000-" + rightCode.PadLeft(12, '0')),
+                            Code = rightCode,
+                            Name = attribute.GroupName + "." + rightName,
                             GroupCode = attribute.GroupName,
                             Description = attribute.Description,
                             IsSystem = true
@@ -342,11 +342,11 @@ namespace GALREVAN.Identity.Business
             var appId = applicationId ?? AppConstants.RootAppId;
             // The lookup is limited to one application, so the same role can carry different
             // mappings per application.
-            var rightMapRoleInBD = uow.GetRepository<IdmRightMapRole>().Get(x => x.RoleId == role.Id && x.ApplicationId == appId);
+            var rightMapRoleInDB = uow.GetRepository<IdmRightMapRole>().Get(x => x.RoleId == role.Id && x.ApplicationId == appId);
             foreach (var item in rights)
             {
-                var currentData = rightMapRoleInBD.FirstOrDefault(x => x.RightId == item.Id);
-                if ((rightMapRoleInBD == null) || (currentData == null))
+                var currentData = rightMapRoleInDB.FirstOrDefault(x => x.RightId == item.Id);
+                if ((rightMapRoleInDB == null) || (currentData == null))
                 {
                     // Add right map role
                     uow.GetRepository<IdmRightMapRole>().Add(new IdmRightMapRole()
