@@ -78,11 +78,11 @@ public abstract class BaseRightDataSeederService : IRightDataSeederService
                 // The cast to int assumes an int-backed enum. A value of 0x2E801 gives code
                 // "2E801"; ToUpper keeps the code uppercase, matching the role lists.
                 var code = ((int)enumValueArray.GetValue(i)).ToString("X").ToUpper();
-                var fullDisplayName = memInfo[0].GetCustomAttribute<DisplayAttribute>();
+                var displayAttribute = memInfo[0].GetCustomAttribute<DisplayAttribute>();
                 // The counter advances before the attribute check, so members that are skipped
                 // still consume their index and later pairs stay aligned.
                 i++;
-                if (fullDisplayName != null)
+                if (displayAttribute != null)
                 {
                     // Name is the GroupName, an underscore, then the Display name or, if that is
                     // empty, the enum member name. For example, group "PM" with no Display name
@@ -92,9 +92,9 @@ public abstract class BaseRightDataSeederService : IRightDataSeederService
                         Id = Guid.NewGuid(),
                         ApplicationId = applicationId,
                         Code = code,
-                        GroupCode = fullDisplayName.GroupName!,
-                        Name = $"{fullDisplayName.GroupName}_" + (!string.IsNullOrEmpty(fullDisplayName.Name) ? fullDisplayName.Name : name),
-                        Description = fullDisplayName.Description,
+                        GroupCode = displayAttribute.GroupName!,
+                        Name = $"{displayAttribute.GroupName}_" + (!string.IsNullOrEmpty(displayAttribute.Name) ? displayAttribute.Name : name),
+                        Description = displayAttribute.Description,
                         IsSystem = false,
                     });
                 }
